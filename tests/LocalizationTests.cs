@@ -8,15 +8,16 @@ public sealed class LocalizationTests
     [Fact]
     public void LanguageOptionsFollowTheEnumOrderEachNamedInItsOwnLanguage()
     {
-        string[] names =
+        LanguageOption[] expected =
         [
-            "Русский", "English", "Français", "Deutsch", "Español",
-            "Italiano", "简体中文", "日本語", "Bahasa Indonesia", "ไทย"
+            new(AppLanguage.Russian, "Русский"), new(AppLanguage.English, "English"),
+            new(AppLanguage.French, "Français"), new(AppLanguage.German, "Deutsch"),
+            new(AppLanguage.Spanish, "Español"), new(AppLanguage.Italian, "Italiano"),
+            new(AppLanguage.SimplifiedChinese, "简体中文"), new(AppLanguage.Japanese, "日本語"),
+            new(AppLanguage.Indonesian, "Bahasa Indonesia"), new(AppLanguage.Thai, "ไทย")
         ];
 
-        Assert.Equal(
-            Enum.GetValues<AppLanguage>().Select((language, index) => new LanguageOption(language, names[index])),
-            Localization.LanguageOptions);
+        Assert.Equal(expected, Localization.LanguageOptions);
     }
 
     [Fact]
