@@ -32,7 +32,7 @@ public partial class SelectionWindow : Window
         // Snapshot keyed by item reference, so duplicate references in the list would throw here.
         _originalSelection = items.ToDictionary(item => item, item => item.IsSelected);
         // The default view is shared by anyone else using the same list, so its filter applies
-        // there too.
+        // there too until the window closes.
         _view = CollectionViewSource.GetDefaultView(items);
         _view.Filter = MatchesFilter;
         ItemsGrid.ItemsSource = _view;
@@ -137,10 +137,13 @@ public partial class SelectionWindow : Window
             }
         }
 
-        // Unsubscribes so the items do not keep the closed window alive.
+        // Unsubscribes and drops the filter so neither the items nor the list's shared view keep
+        // the closed window alive.
         foreach (SelectableBackupItem item in _items)
         {
             item.PropertyChanged -= Item_PropertyChanged;
         }
+
+        _view.Filter = null;
     }
 }
