@@ -74,13 +74,13 @@ public partial class SelectionWindow : Window
 
         // Example: 900 wide with a 17 scrollbar gives 900-92-280-17-4 = 507 for details; never
         // below 180.
-        const double selectionAndDateWidth = 92;
-        const double minimumLocationWidth = 280;
+        const double selectionColumnWidth = 92;
+        const double minimumNameWidth = 280;
         double detailsWidth = Math.Max(
             180,
             e.NewSize.Width
-            - selectionAndDateWidth
-            - minimumLocationWidth
+            - selectionColumnWidth
+            - minimumNameWidth
             - SystemParameters.VerticalScrollBarWidth
             - 4);
         ItemsGrid.Columns[2].Width = new DataGridLength(detailsWidth);
